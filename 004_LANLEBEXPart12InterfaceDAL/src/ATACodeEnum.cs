@@ -4,7 +4,7 @@ namespace LANLEBEX.Part12Interface.DAL
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://lanlebex.govt.nz/Schema/Occurrence_1_0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://occurrence-registry.example/Schema/Occurrence_1_0")]
     public enum ATACodeEnum {
 
         [System.Xml.Serialization.XmlEnumAttribute("862")]

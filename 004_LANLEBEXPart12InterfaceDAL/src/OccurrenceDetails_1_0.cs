@@ -7,8 +7,8 @@ namespace LANLEBEX.Part12Interface.DAL {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://lanlebex.govt.nz/Schema/Occurrence_1_0")]
-    [System.Xml.Serialization.XmlRootAttribute("OccurrenceDetails", Namespace="http://lanlebex.govt.nz/Schema/Occurrence_1_0", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://occurrence-registry.example/Schema/Occurrence_1_0")]
+    [System.Xml.Serialization.XmlRootAttribute("OccurrenceDetails", Namespace="http://occurrence-registry.example/Schema/Occurrence_1_0", IsNullable=true)]
     public class OccurrenceDetailsType {
         
         private System.Nullable<SeverityFactorEnum> severityFactorField;
@@ -886,7 +886,7 @@ namespace LANLEBEX.Part12Interface.DAL {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://lanlebex.govt.nz/Schema/Occurrence_1_0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://occurrence-registry.example/Schema/Occurrence_1_0")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -966,7 +966,7 @@ namespace LANLEBEX.Part12Interface.DAL {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://lanlebex.govt.nz/Schema/Occurrence_1_0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://occurrence-registry.example/Schema/Occurrence_1_0")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1142,7 +1142,7 @@ namespace LANLEBEX.Part12Interface.DAL {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://lanlebex.govt.nz/Schema/Occurrence_1_0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://occurrence-registry.example/Schema/Occurrence_1_0")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1219,7 +1219,7 @@ namespace LANLEBEX.Part12Interface.DAL {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://lanlebex.govt.nz/Schema/Occurrence_1_0")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://occurrence-registry.example/Schema/Occurrence_1_0")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
