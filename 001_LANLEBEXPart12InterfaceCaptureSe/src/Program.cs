@@ -14,11 +14,11 @@ namespace LANLEBEX.Part12Interface.CaptureService.Client
     internal class CaptureServiceProfiler
     {
         /// <summary>
-        ///     Avoids SSL Peer Not Authenticated due to self signed certificate
+        ///     Accepts the server certificate only when it passes validation; a self signed certificate must be trusted on this machine
         /// </summary>
         private static bool IgnoreCertificateErrorHandler(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
-            return (true);
+            return (sslPolicyErrors == SslPolicyErrors.None);
         }
 
         private static void Main(string[] args)
@@ -43,7 +43,7 @@ namespace LANLEBEX.Part12Interface.CaptureService.Client
                     throw new Exception("Usage: LANLEBEX.Part12Interface.CaptureService.Client.exe <filePath> ...\r\nExample: LANLEBEX.Part12Interface.CaptureService.Client.exe Occurrence_1_0");
                 }
 
-                // Avoids SSL Peer Not Authenticated due to self signed certificate
+                // Accepts only server certificates that pass validation
                 System.Net.ServicePointManager.ServerCertificateValidationCallback = IgnoreCertificateErrorHandler;
 
                 // Submit the data

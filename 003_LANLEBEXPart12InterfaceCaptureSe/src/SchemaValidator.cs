@@ -25,7 +25,7 @@ namespace LANLEBEX.Part12Interface.CaptureService.CaptureData
                 settings.ValidationType = ValidationType.Schema;
                 // Schema warnings are reported as well as errors; with no validation handler set,
                 // they surface as exceptions too.
-                settings.ValidationFlags = XmlSchemaValidationFlags.ReportValidationWarnings;
+                settings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
                 // A null target namespace takes the one declared inside the schema file.
                 settings.Schemas.Add(null, filePathSchema);
 

@@ -26,5 +26,20 @@ namespace LANLEBEX.Part12Interface.Tests
             var ex = Assert.Throws<Exception>(() => new CaptureService.CaptureData.CaptureData(Built.SchemaFolder, filePath));
             Assert.Contains(message, ex.Message);
         }
+
+        [Fact]
+        public void DataBreakingAnIdentityConstraintOfItsSchemaIsRefused()
+        {
+            var folder = Built.NewFolder();
+            var filePathSchema = Path.Combine(folder, "List_1_0.xsd");
+            File.WriteAllText(filePathSchema, "<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema' xmlns:l='urn:list' targetNamespace='urn:list' elementFormDefault='qualified'>"
+                + "<xs:element name='List'><xs:complexType><xs:sequence><xs:element name='Id' type='xs:int' maxOccurs='unbounded'/></xs:sequence></xs:complexType>"
+                + "<xs:unique name='OneId'><xs:selector xpath='l:Id'/><xs:field xpath='.'/></xs:unique></xs:element></xs:schema>");
+            var filePathData = Path.Combine(folder, "data.xml");
+            File.WriteAllText(filePathData, "<List xmlns='urn:list'><Id>1</Id><Id>1</Id></List>");
+
+            var ex = Assert.Throws<Exception>(() => new CaptureService.CaptureData.SchemaValidator().ValidateSchema(filePathSchema, filePathData));
+            Assert.Contains("duplicate key sequence '1'", ex.InnerException.Message);
+        }
     }
 }

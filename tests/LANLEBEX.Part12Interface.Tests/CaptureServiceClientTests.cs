@@ -2,7 +2,12 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace LANLEBEX.Part12Interface.Tests
@@ -82,6 +87,54 @@ namespace LANLEBEX.Part12Interface.Tests
 
             Assert.StartsWith("*** Error: System.Exception: ClientId is non-numeric", output);
             Assert.Equal(before, Directory.GetFiles(service.StoreFolder).Length);
+        }
+
+        [Fact]
+        public void AServerCertificateThatThisMachineDoesNotTrustStopsTheSubmission()
+        {
+            // A self-signed certificate, made for this test and trusted nowhere
+            var folder = Built.NewFolder();
+            foreach (var arguments in new[] { "req -x509 -newkey rsa:2048 -nodes -keyout server.key -out server.crt -subj /CN=localhost -days 1",
+                "pkcs12 -export -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1 -inkey server.key -in server.crt -out server.pfx -passout pass:" })
+                using (var openssl = Process.Start(new ProcessStartInfo("openssl", arguments) { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardError = true }))
+                {
+                    openssl.StandardError.ReadToEnd();
+                    openssl.WaitForExit();
+                }
+            var certificate = new X509Certificate2(Path.Combine(folder, "server.pfx"), "");
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var firstLineReceived = Task.Run(() =>
+            {
+                try
+                {
+                    using (var connection = listener.AcceptTcpClient())
+                    using (var tls = new SslStream(connection.GetStream()))
+                    {
+                        tls.AuthenticateAsServer(certificate);
+                        return new StreamReader(tls).ReadLine();
+                    }
+                }
+                catch (Exception)
+                {
+                    return null;
+                }
+            });
+
+            // The client as built, its endpoint moved to that server over https
+            foreach (var file in Directory.GetFiles(Built.ClientFolder))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            var config = Path.Combine(folder, "LANLEBEX.Part12Interface.CaptureService.Client.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config)
+                .Replace("http://localhost:8733", "https://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port)
+                .Replace("binding=\"basicHttpBinding\"", "binding=\"basicHttpBinding\" bindingConfiguration=\"Tls\"")
+                .Replace("<client>", "<bindings><basicHttpBinding><binding name=\"Tls\"><security mode=\"Transport\"/></binding></basicHttpBinding></bindings><client>"));
+
+            var output = Built.Run(Path.Combine(folder, "LANLEBEX.Part12Interface.CaptureService.Client.exe"), Built.ClientFolder, Built.SampleOccurrence);
+            listener.Stop();
+
+            Assert.Contains("TrustFailure", output);
+            Assert.Null(firstLineReceived.Result);
         }
     }
 }
