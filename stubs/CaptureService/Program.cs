@@ -1,6 +1,6 @@
 // Stand-in for the capture service, the authority's SOAP web service, which can't be had here.
 // It hosts SubmitData on basicHttpBinding at this machine's address (setting "Address"), with its
-// own copy of the contract of 001's CaptureServiceReference, stores each document that it takes
+// own copy of the contract of the client's CaptureServiceReference, stores each document that it takes
 // as a file and answers a CaptureServiceFault for data that it refuses.
 using System;
 using System.Collections.Generic;

@@ -15,13 +15,13 @@ namespace LANLEBEX.Part12Interface.Tests
         // The tests are built as <project>/bin/<Configuration>/net48, and so are the programs.
         private static readonly string Configuration = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).Parent.Name;
 
-        public static readonly string ClientFolder = OutputFolder(@"001_LANLEBEXPart12InterfaceCaptureSe/src");
+        public static readonly string ClientFolder = OutputFolder(@"src/LANLEBEX.Part12Interface.CaptureService.Client");
         public static readonly string Client = Path.Combine(ClientFolder, "LANLEBEX.Part12Interface.CaptureService.Client.exe");
-        public static readonly string Converter = Path.Combine(OutputFolder(@"002_LANLEBEXPart12InterfaceAttachmen/src"), "LANLEBEX.Part12Interface.AttachmentConverter.exe");
-        public static readonly string DalExample = Path.Combine(OutputFolder(@"004_LANLEBEXPart12InterfaceDAL/example"), "LANLEBEX.Part12Interface.DAL.Example.exe");
+        public static readonly string Converter = Path.Combine(OutputFolder(@"src/LANLEBEX.Part12Interface.AttachmentConverter"), "LANLEBEX.Part12Interface.AttachmentConverter.exe");
+        public static readonly string DalExample = Path.Combine(OutputFolder(@"src/LANLEBEX.Part12Interface.DAL.Example"), "LANLEBEX.Part12Interface.DAL.Example.exe");
         public static readonly string StandIn = Path.Combine(OutputFolder(@"stubs/CaptureService"), "CaptureServiceStandIn.exe");
-        public static readonly string SchemaFolder = Path.Combine(Root, "001_LANLEBEXPart12InterfaceCaptureSe", "src", "Schema");
-        public static readonly string SampleOccurrence = Path.Combine(Root, "001_LANLEBEXPart12InterfaceCaptureSe", "src", "Samples", "Occurrence_1_0.xml");
+        public static readonly string SchemaFolder = Path.Combine(Root, "src", "LANLEBEX.Part12Interface.CaptureService.Client", "Schema");
+        public static readonly string SampleOccurrence = Path.Combine(Root, "src", "LANLEBEX.Part12Interface.CaptureService.Client", "Samples", "Occurrence_1_0.xml");
 
         public static string NewFolder()
         {
