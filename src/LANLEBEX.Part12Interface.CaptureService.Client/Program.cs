@@ -16,7 +16,7 @@ namespace LANLEBEX.Part12Interface.CaptureService.Client
         /// <summary>
         ///     Accepts the server certificate only when it passes validation; a self signed certificate must be trusted on this machine
         /// </summary>
-        private static bool IgnoreCertificateErrorHandler(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
+        private static bool ValidateServerCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
             return (sslPolicyErrors == SslPolicyErrors.None);
         }
@@ -44,7 +44,7 @@ namespace LANLEBEX.Part12Interface.CaptureService.Client
                 }
 
                 // Accepts only server certificates that pass validation
-                System.Net.ServicePointManager.ServerCertificateValidationCallback = IgnoreCertificateErrorHandler;
+                System.Net.ServicePointManager.ServerCertificateValidationCallback = ValidateServerCertificate;
 
                 // Submit the data
                 using (var client = new CaptureServiceClient())
