@@ -39,7 +39,7 @@ namespace LANLEBEX.Part12Interface.AttachmentConverter
         private const String PatternInvestigationId = @"^InvestigationId:(?<Value>[0-9]{1,2}/SI/[0-9]{1,})$";
 
         /// <summary>
-        /// Regular expression pattern to extract value provided after FilePathIndata: of command line argument.
+        /// Regular expression pattern to extract value provided after FilePathInputData: of command line argument.
         /// </summary>
         private const String PatternFilePathInputData = @"FilePathInputData:(?<Value>([A-Za-z]:\\)?[^\x00-\x1f*?:""<>|]+)";
 
@@ -173,7 +173,7 @@ namespace LANLEBEX.Part12Interface.AttachmentConverter
             Console.WriteLine(@"SchemaVersion: " + schemaVersion);
             var clientEMails = ExtractValue(args[1], PatternClientEMails, "ClientEMails");
             Console.WriteLine(@"ClientEMails: " + clientEMails);
-            var clientId = (ExtractValue(args[2], PatternClientId, "ClientId"));
+            var clientId = ExtractValue(args[2], PatternClientId, "ClientId");
             Console.WriteLine(@"ClientId: " + clientId);
             var occurrenceId = ExtractValue(args[3], PatternOccurrenceId, "OccurrenceId");
             Console.WriteLine(@"OccurrenceId: " + occurrenceId);
@@ -187,7 +187,7 @@ namespace LANLEBEX.Part12Interface.AttachmentConverter
             var attachment = new DAL.Attachment
                 {
                     ClientId = int.Parse(clientId),
-                    ClientEMails = new DAL.AttachmentClientEMails {ClientEMail = clientEMails.Split(@",".ToCharArray())},
+                    ClientEMails = new DAL.AttachmentClientEMails {ClientEMail = clientEMails.Split(',')},
                     InvestigationId = investigationId,
                     OccurrenceId = occurrenceId,
                     FileName = Path.GetFileName(filePathDataIn)
@@ -229,8 +229,7 @@ namespace LANLEBEX.Part12Interface.AttachmentConverter
             // exactly one capture for it, so Captures[0] is always present. The file path patterns
             // are not anchored, so for them the first matching substring of the argument is
             // returned.
-            var value = match.Groups["Value"].Captures[0].Value;
-            return value;
+            return match.Groups["Value"].Captures[0].Value;
         }
     }
 }

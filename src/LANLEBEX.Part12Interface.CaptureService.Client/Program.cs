@@ -54,13 +54,12 @@ namespace LANLEBEX.Part12Interface.CaptureService.Client
                         // Read, transform and validate Data
                         var capturedData = new CaptureData.CaptureData(folderPathSchema, filePath);
 
-                        // Call web service call to submit data
+                        // Call web service to submit data
                         var stopwatch = new Stopwatch();
-                        stopwatch.Reset();
                         stopwatch.Start();
                         client.SubmitData(capturedData.Data);
                         stopwatch.Stop();
-                        Console.WriteLine(string.Format("Data file '{0}' has been submitted successfully to LANLEBEX within {1} ms", filePath, stopwatch.ElapsedMilliseconds));
+                        Console.WriteLine("Data file '{0}' has been submitted successfully to LANLEBEX within {1} ms", filePath, stopwatch.ElapsedMilliseconds);
                     }
                 }
             }
